@@ -2,6 +2,12 @@ namespace SilverlightPrototype1Screens
 {
     public partial class Screen_1 : global::System.Windows.Controls.UserControl
     {
+        internal global::System.Windows.Controls.Grid LayoutRoot;
+        internal global::System.Windows.VisualStateGroup VisualStateGroup;
+        internal global::System.Windows.VisualState Normal;
+        internal global::System.Windows.VisualState FailedLogin;
+        internal global::System.Windows.Controls.Grid grid;
+        private bool _contentLoaded;
         
         public Screen_1()
         {

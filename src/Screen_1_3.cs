@@ -2,6 +2,8 @@ namespace SilverlightPrototype1Screens
 {
     public partial class Screen_1_3 : global::System.Windows.Controls.UserControl
     {
+        internal global::System.Windows.Controls.Grid LayoutRoot;
+        private bool _contentLoaded;
         
         public Screen_1_3()
         {
